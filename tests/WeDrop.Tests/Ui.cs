@@ -15,10 +15,32 @@ namespace WeDrop.Tests
     /// <summary> Runs a test body on its own UI thread, pumps messages and answers modal boxes. </summary>
     static class Ui
     {
+        private static Control marshal;
+        private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+
         static Ui()
         {
             // The program's settings file goes to a folder of the test run's own.
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Files.NewFolder());
+
+            // One UI thread for the whole run, as the program has.
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control control = null;
+            Thread thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                // Work left over from a closed window of an earlier test must not open an error box.
+                Application.ThreadException += (s, e) => { };
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            marshal = control;
         }
 
         public static void Run(Action body)
@@ -26,19 +48,21 @@ namespace WeDrop.Tests
             // Each test starts from no settings file.
             File.Delete(IniFile);
             Exception error = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            marshal.BeginInvoke(new Action(() =>
             {
                 try { body(); }
                 catch (Exception ex) { error = ex; }
                 finally
                 {
+                    timers.ForEach(t => t.Dispose());
+                    timers.Clear();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                         form.Dispose();
+                    done.Set();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(120000))
+            }));
+            if (!done.WaitOne(120000))
                 throw new TimeoutException("UI thread did not finish");
             if (error != null)
                 throw new Exception("test failed on the UI thread", error);
@@ -100,6 +124,7 @@ namespace WeDrop.Tests
                         ((Action<Form>)answer)(form);
                 }
             };
+            timers.Add(timer);
             timer.Start();
             return seen;
         }
