@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -117,6 +118,42 @@ namespace WeDrop.Tests
                 Click(form, "btnBack");
                 Assert.Equal(1, Ui.Find<TabControl>(form, "tabControl").SelectedIndex);
                 Assert.Empty(Paths(form, "dt_DupList", 9));
+            });
+        }
+
+        [Fact]
+        public void CheckedFoldersLeaveTheListAfterOneConfirmation()
+        {
+            Ui.Run(() =>
+            {
+                string a = Files.NewFolder(), b = Files.NewFolder(), c = Files.NewFolder();
+                FormNoMoreDups form = Start(a, b, c);
+                Ui.Call(form, "dt_FolderList_CellContentClick", null, new DataGridViewCellEventArgs(3, 0));
+                Ui.Call(form, "dt_FolderList_CellContentClick", null, new DataGridViewCellEventArgs(3, 2));
+
+                List<string> said = Ui.Answer(DialogResult.No);
+                Ui.Find<Button>(form, "btnDelFolder").PerformClick();
+                Assert.Equal(3, Paths(form, "dt_FolderList", 1).Count);
+
+                said = Ui.Answer(DialogResult.Yes);
+                Ui.Find<Button>(form, "btnRemoveFolder").PerformClick();
+                Assert.Single(said);
+                Assert.Equal(new[] { b }, Paths(form, "dt_FolderList", 1));
+            });
+        }
+
+        [Fact]
+        public void MenuOpensTheSettingsAndTheAboutBoxAsDialogs()
+        {
+            Ui.Run(() =>
+            {
+                FormNoMoreDups form = Start();
+                List<string> opened = new List<string>();
+                Action<Form> close = dialog => { opened.Add(dialog.GetType().Name); dialog.Close(); };
+                Ui.Answer(close, close);
+                Ui.Field<ToolStripMenuItem>(form, "menuSetup").PerformClick();
+                Ui.Field<ToolStripMenuItem>(form, "menuAbout").PerformClick();
+                Assert.Equal(new[] { "FormSetup", "FormAbout" }, opened);
             });
         }
     }
