@@ -414,7 +414,7 @@ namespace WeDrop
             if (number == ThreadNumber.DoWork)
             {
                 searchFolders = dt_FolderList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[(int)ColumnIdx_listFolder.FilePath].Value.ToString()).ToList();
-                searchExtType = Math.Max(0, cb_ExtType.SelectedIndex);
+                searchExtType = cb_ExtType.SelectedIndex;
             }
 
             bWorking = true;
