@@ -64,7 +64,7 @@ namespace WeDrop
             }
         }
 
-        public static async Task<string> DownloadFile(string filename, string downpath, Action<int> progress)
+        public static async Task<string> DownloadFile(string filename, string downpath, Action<double> progress)
         {
             try
             {
@@ -83,7 +83,7 @@ namespace WeDrop
                             await output.WriteAsync(buffer, 0, read);
                             received += read;
                             if (total > 0)
-                                progress((int)(received * 100 / total));
+                                progress(received * 100.0 / total);
                         }
                     }
                 }

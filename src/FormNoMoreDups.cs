@@ -226,6 +226,8 @@ namespace WeDrop
             }
             int idx = dt_FolderList.Rows.Add(Resources.Icon_folder, path, Resources.Icon_openFolder, Resources.Icon_check, "0", false);
             dt_FolderList.Rows[idx].Height = 40;
+            // RowsAdded counted the row at the template height, so count it again at 40.
+            UpdateScrollBar();
         }
 
         private void btnAddFolder_Click(object sender, EventArgs e)
@@ -528,7 +530,10 @@ namespace WeDrop
                     try
                     {
                         FileInfo fi = new FileInfo(path);
-                        rows.Add(new object[] { rf.crcCode, group, Resources.Icon_openFolder, Resources.Icon_check, Icon.ExtractAssociatedIcon(path).ToBitmap(), fi.Name, FormatFileSize(fi.Length), fi.CreationTime.ToString("yyyy-MM-dd HH:mm:ss"), fi.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss"), fi.FullName, false });
+                        using (Icon icon = Icon.ExtractAssociatedIcon(path))
+                        {
+                            rows.Add(new object[] { rf.crcCode, group, Resources.Icon_openFolder, Resources.Icon_check, icon.ToBitmap(), fi.Name, FormatFileSize(fi.Length), fi.CreationTime.ToString("yyyy-MM-dd HH:mm:ss"), fi.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss"), fi.FullName, false });
+                        }
                     }
                     catch
                     { }

@@ -75,7 +75,7 @@ namespace WeDrop
         {
             int addRowPos = 0;
             addRowPos = dt_FolderList.Rows.Add(Properties.Resources.Icon_folder);
-            dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FolderName].Value = string.Format("{0}", Path.GetFileNameWithoutExtension(path));
+            dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FolderName].Value = string.Format("{0}", Path.GetFileName(path));
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FullPath].Value = path;
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.Select].Value = Properties.Resources.Icon_check;
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.Check].Value = false;
@@ -101,7 +101,7 @@ namespace WeDrop
         /// <summary> 파일리스트에 파일 추가 </summary>
         private void AddFile(string path)
         {
-            Image fileIcon;
+            Image fileIcon = null;
             if (IsImageFile(path))
             {
                 using (var fs = new FileStream(path, FileMode.Open, FileAccess.Read))
@@ -111,13 +111,27 @@ namespace WeDrop
                         fs.CopyTo(ms);
                         ms.Position = 0;
 
-                        fileIcon = Image.FromStream(ms);
+                        // The copy is made while the stream is still open, so it does not need it.
+                        // A file that holds no readable image, such as an empty one, gets the shell
+                        // icon below.
+                        try
+                        {
+                            using (Image image = Image.FromStream(ms))
+                            {
+                                fileIcon = new Bitmap(image);
+                            }
+                        }
+                        catch (ArgumentException)
+                        { }
                     }
                 }
             }
-            else
+            if (fileIcon == null)
             {
-                fileIcon = Icon.ExtractAssociatedIcon(path).ToBitmap();
+                using (Icon icon = Icon.ExtractAssociatedIcon(path))
+                {
+                    fileIcon = icon.ToBitmap();
+                }
             }
 
             // This joins the name and extension back together. For example, "a.tar.gz" becomes
@@ -128,6 +142,7 @@ namespace WeDrop
             // Every icon is stretched to 32x32 to match the row height, so a 640x480 image loses
             // its aspect ratio.
             dt_FileList.Rows[addRowPos].Cells[(int)ColumnIdx_FileList.IconImage].Value = ResizeImage(fileIcon, 32, 32);
+            fileIcon.Dispose();
             dt_FileList.Rows[addRowPos].Cells[(int)ColumnIdx_FileList.FileName].Value = s;
             dt_FileList.Rows[addRowPos].Cells[(int)ColumnIdx_FileList.FullPath].Value = path;
             dt_FileList.Rows[addRowPos].Cells[(int)ColumnIdx_FileList.Link].Value = Properties.Resources.Icon_openFolder;

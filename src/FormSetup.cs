@@ -375,6 +375,8 @@ namespace WeDrop
             // DelFolder, the Space key and the click handler all cast it with (bool).
             idx = dt_ExceptFolder.Rows.Add(WeDrop.Properties.Resources.Icon_folder, path, WeDrop.Properties.Resources.Icon_openFolder, WeDrop.Properties.Resources.Icon_check, "0", false);
             dt_ExceptFolder.Rows[idx].Height = 40;
+            // RowsAdded counted the row at the template height, so count it again at 40.
+            UpdateScrollBar();
         }
 
         private void AddRows(string[] paths)
@@ -636,8 +638,14 @@ namespace WeDrop
             // These name strings must stay equal to the column names in the designer.
             if (dt_ExceptFolder.Columns[e.ColumnIndex].Name == "Col_Link_dt_ExceptFolder")
             {
-                // Process.Start with a folder path lets the shell open that folder.
-                Process.Start(dt_ExceptFolder.Rows[e.RowIndex].Cells[(int)ColumnIdx_listFolder.FilePath].Value.ToString());
+                // Process.Start with a folder path lets the shell open that folder. A folder that
+                // is gone opens nothing.
+                try
+                {
+                    Process.Start(dt_ExceptFolder.Rows[e.RowIndex].Cells[(int)ColumnIdx_listFolder.FilePath].Value.ToString());
+                }
+                catch
+                { }
             }
 
             if (dt_ExceptFolder.Columns[e.ColumnIndex].Name == "Col_Select_dt_ExceptFolder")

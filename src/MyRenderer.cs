@@ -21,18 +21,18 @@ namespace WeDrop
             // the hover grey.
             if (item.Pressed)
             {
-                g.FillRectangle(new SolidBrush(Color.DimGray), rc);
+                using (var brush = new SolidBrush(Color.DimGray)) g.FillRectangle(brush, rc);
                 // Text is forced to white in every state to stay readable on the dark fills.
                 item.ForeColor = Color.White;
             }
             else if (item.Selected)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(60, 60, 60)), rc);
+                using (var brush = new SolidBrush(Color.FromArgb(60, 60, 60))) g.FillRectangle(brush, rc);
                 item.ForeColor = Color.White;
             }
             else
             {
-                g.FillRectangle(new SolidBrush(Color.Black), rc);
+                using (var brush = new SolidBrush(Color.Black)) g.FillRectangle(brush, rc);
                 item.ForeColor = Color.White;
             }
         }

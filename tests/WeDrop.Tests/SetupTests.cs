@@ -38,6 +38,10 @@ namespace WeDrop.Tests
                 grid = Ui.Find<DataGridView>(form, "dt_ExceptFolder");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(folder, grid.Rows[0].Cells[1].Value);
+
+                // The open-folder link of a folder deleted since opens nothing and does not throw.
+                Directory.Delete(folder);
+                Ui.Call(form, "dt_ExceptFolder_CellContentClick", grid, new DataGridViewCellEventArgs(2, 0));
             });
         }
 
@@ -61,6 +65,12 @@ namespace WeDrop.Tests
                 form.Show();
                 Ui.Pump(300);
                 Assert.Equal(closedAt, form.Bounds);
+                form.Close();
+
+                // Files named as images that hold none, such as empty ones, still get their rows.
+                List<string> empty = new List<string> { Files.Write(a, "e.png", ""), Files.Write(b, "e.png", "") };
+                form = new FormRedundantFileSelect("0", folders, empty, "group");
+                Assert.Equal(2, Ui.Find<DataGridView>(form, "dt_FileList").Rows.Count);
             });
         }
     }
