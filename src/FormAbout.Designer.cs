@@ -6,7 +6,7 @@ namespace WeDrop {
         private System.ComponentModel.IContainer components = null;
         private PictureBox pictureBox1;
         private Button btnClose;
-        private Button btnGoHopage;
+        private Button btnGoHomepage;
         private RichTextBox rich_msg;
         private Label label1;
         private Label label_thisVersion;
@@ -29,7 +29,7 @@ namespace WeDrop {
             this.label3 = new Label();
             this.label_lastVersion = new Label();
             this.label5 = new Label();
-            this.btnGoHopage = new Button();
+            this.btnGoHomepage = new Button();
             this.pictureBox1 = new PictureBox();
             this.btnClose = new Button();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -99,24 +99,24 @@ namespace WeDrop {
             this.label5.TabIndex = 9;
             this.label5.Text = "w e d r o p";
             // 
-            // btnGoHopage
+            // btnGoHomepage
             // 
-            this.btnGoHopage.BackgroundImage = Properties.Resources.button_GoHomePage;
-            this.btnGoHopage.BackgroundImageLayout = ImageLayout.Zoom;
-            this.btnGoHopage.FlatAppearance.BorderColor = Color.White;
-            this.btnGoHopage.FlatAppearance.BorderSize = 0;
-            this.btnGoHopage.FlatAppearance.MouseDownBackColor = Color.White;
-            this.btnGoHopage.FlatAppearance.MouseOverBackColor = Color.White;
-            this.btnGoHopage.FlatStyle = FlatStyle.Flat;
-            this.btnGoHopage.Location = new Point(14, 314);
-            this.btnGoHopage.Name = "btnGoHopage";
-            this.btnGoHopage.Size = new Size(178, 23);
-            this.btnGoHopage.TabIndex = 3;
-            this.btnGoHopage.TabStop = false;
-            this.btnGoHopage.UseVisualStyleBackColor = true;
-            this.btnGoHopage.Click += new System.EventHandler(this.btnGoHopage_Click);
-            this.btnGoHopage.MouseEnter += new System.EventHandler(this.btnGoHopage_MouseEnter);
-            this.btnGoHopage.MouseLeave += new System.EventHandler(this.btnGoHopage_MouseLeave);
+            this.btnGoHomepage.BackgroundImage = Properties.Resources.button_GoHomePage;
+            this.btnGoHomepage.BackgroundImageLayout = ImageLayout.Zoom;
+            this.btnGoHomepage.FlatAppearance.BorderColor = Color.White;
+            this.btnGoHomepage.FlatAppearance.BorderSize = 0;
+            this.btnGoHomepage.FlatAppearance.MouseDownBackColor = Color.White;
+            this.btnGoHomepage.FlatAppearance.MouseOverBackColor = Color.White;
+            this.btnGoHomepage.FlatStyle = FlatStyle.Flat;
+            this.btnGoHomepage.Location = new Point(14, 314);
+            this.btnGoHomepage.Name = "btnGoHomepage";
+            this.btnGoHomepage.Size = new Size(178, 23);
+            this.btnGoHomepage.TabIndex = 3;
+            this.btnGoHomepage.TabStop = false;
+            this.btnGoHomepage.UseVisualStyleBackColor = true;
+            this.btnGoHomepage.Click += new System.EventHandler(this.btnGoHomepage_Click);
+            this.btnGoHomepage.MouseEnter += new System.EventHandler(this.btnGoHomepage_MouseEnter);
+            this.btnGoHomepage.MouseLeave += new System.EventHandler(this.btnGoHomepage_MouseLeave);
             // 
             // pictureBox1
             // 
@@ -154,7 +154,7 @@ namespace WeDrop {
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
             this.ClientSize = new Size(384, 349);
-            this.Controls.Add(this.btnGoHopage);
+            this.Controls.Add(this.btnGoHomepage);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label_lastVersion);
             this.Controls.Add(this.label3);

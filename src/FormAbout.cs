@@ -20,7 +20,7 @@ namespace WeDrop {
 
         }
 
-        private void btnGoHopage_Click(object sender, EventArgs e) {
+        private void btnGoHomepage_Click(object sender, EventArgs e) {
             // Opens the address with the system's default handler.
             System.Diagnostics.Process.Start(EzMyTool.HomepageURL);
         }
@@ -30,12 +30,12 @@ namespace WeDrop {
 
         private void FormAbout_KeyUp(object sender, KeyEventArgs e) {
         }
-        private void btnGoHopage_MouseEnter(object sender, EventArgs e) {
+        private void btnGoHomepage_MouseEnter(object sender, EventArgs e) {
             // The hover image is restored on MouseLeave.
-            btnGoHopage.BackgroundImage = Properties.Resources.button_GoHomePage_hover;
+            btnGoHomepage.BackgroundImage = Properties.Resources.button_GoHomePage_hover;
         }
-        private void btnGoHopage_MouseLeave(object sender, EventArgs e) {
-            btnGoHopage.BackgroundImage = Properties.Resources.button_GoHomePage;
+        private void btnGoHomepage_MouseLeave(object sender, EventArgs e) {
+            btnGoHomepage.BackgroundImage = Properties.Resources.button_GoHomePage;
         }
         private void btnClose_MouseEnter(object sender, EventArgs e) {
             btnClose.BackgroundImage = Properties.Resources.button_Close_hover;

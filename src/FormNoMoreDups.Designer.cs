@@ -2,7 +2,7 @@ namespace WeDrop
 {
     partial class FormNoMoreDups
     {
-        private enum ColumnIdx_DelteFileList : int
+        private enum ColumnIdx_DeleteFileList : int
         {
             Check = 0,
             Select = 1,
@@ -80,7 +80,7 @@ namespace WeDrop
             this.vScrollBar1 = new System.Windows.Forms.VScrollBar();
             this.dt_FolderList = new System.Windows.Forms.DataGridView();
             this.dt_DupList = new System.Windows.Forms.DataGridView();
-            this.dt_DelteFileList = new System.Windows.Forms.DataGridView();
+            this.dt_DeleteFileList = new System.Windows.Forms.DataGridView();
             this.Col_IconImage_dt_FolderList = new System.Windows.Forms.DataGridViewImageColumn();
             this.Col_FullPath_dt_FolderList = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Link_dt_FolderList = new System.Windows.Forms.DataGridViewImageColumn();
@@ -98,14 +98,14 @@ namespace WeDrop
             this.Col_DateModFile_dt_DupList = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_FilePath_dt_DupList = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Check_dt_DupList = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.Col_Check_dt_DelteFileList = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.Col_Select_dt_DelteFileList = new System.Windows.Forms.DataGridViewImageColumn();
-            this.Col_CodeCRC_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_FileName_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_DateDeleteFile_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_Status_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_FilePath_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_Group_dt_DelteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_Check_dt_DeleteFileList = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Col_Select_dt_DeleteFileList = new System.Windows.Forms.DataGridViewImageColumn();
+            this.Col_CodeCRC_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_FileName_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_DateDeleteFile_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_Status_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_FilePath_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_Group_dt_DeleteFileList = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnRemoveFolder = new System.Windows.Forms.Button();
             this.btnAddFolder = new System.Windows.Forms.Button();
             this.btnDelFolder = new System.Windows.Forms.Button();
@@ -121,7 +121,7 @@ namespace WeDrop
             this.btnFileDelete2 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dt_FolderList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dt_DupList)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dt_DelteFileList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_DeleteFileList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBanner)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.menuSelectType.SuspendLayout();
@@ -291,7 +291,7 @@ namespace WeDrop
             // 
             this.tabPageDelete.BackColor = System.Drawing.Color.White;
             this.tabPageDelete.Controls.Add(this.label3);
-            this.tabPageDelete.Controls.Add(this.dt_DelteFileList);
+            this.tabPageDelete.Controls.Add(this.dt_DeleteFileList);
             this.tabPageDelete.Controls.Add(this.btnSelectAll);
             this.tabPageDelete.Controls.Add(this.btnBack);
             this.tabPageDelete.Controls.Add(this.btnSelectAll2);
@@ -397,35 +397,35 @@ namespace WeDrop
             this.dt_DupList.Size = new System.Drawing.Size(920, 396);
             this.dt_DupList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dt_DupList_CellContentClick);
             // 
-            // dt_DelteFileList
+            // dt_DeleteFileList
             // 
-            this.dt_DelteFileList.AllowUserToAddRows = false;
-            this.dt_DelteFileList.AllowUserToDeleteRows = false;
-            this.dt_DelteFileList.AllowUserToResizeRows = false;
-            this.dt_DelteFileList.BackgroundColor = System.Drawing.Color.White;
-            this.dt_DelteFileList.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dt_DelteFileList.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
-            this.dt_DelteFileList.ColumnHeadersHeight = 30;
-            this.dt_DelteFileList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.dt_DelteFileList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Col_Check_dt_DelteFileList,
-            this.Col_Select_dt_DelteFileList,
-            this.Col_CodeCRC_dt_DelteFileList,
-            this.Col_FileName_dt_DelteFileList,
-            this.Col_DateDeleteFile_dt_DelteFileList,
-            this.Col_Status_dt_DelteFileList,
-            this.Col_FilePath_dt_DelteFileList,
-            this.Col_Group_dt_DelteFileList});
-            this.dt_DelteFileList.Location = new System.Drawing.Point(20, 48);
-            this.dt_DelteFileList.Name = "dt_DelteFileList";
-            this.dt_DelteFileList.RowHeadersVisible = false;
-            this.dt_DelteFileList.RowTemplate.Height = 32;
-            this.dt_DelteFileList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dt_DelteFileList.Size = new System.Drawing.Size(908, 356);
-            this.dt_DelteFileList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dt_DelteFileList_CellContentClick);
-            this.dt_DelteFileList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dt_DelteFileList_CellFormatting);
-            this.dt_DelteFileList.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dt_DelteFileList_CellMouseDoubleClick);
-            this.dt_DelteFileList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dt_DelteFileList_DataError);
+            this.dt_DeleteFileList.AllowUserToAddRows = false;
+            this.dt_DeleteFileList.AllowUserToDeleteRows = false;
+            this.dt_DeleteFileList.AllowUserToResizeRows = false;
+            this.dt_DeleteFileList.BackgroundColor = System.Drawing.Color.White;
+            this.dt_DeleteFileList.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dt_DeleteFileList.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+            this.dt_DeleteFileList.ColumnHeadersHeight = 30;
+            this.dt_DeleteFileList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dt_DeleteFileList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Col_Check_dt_DeleteFileList,
+            this.Col_Select_dt_DeleteFileList,
+            this.Col_CodeCRC_dt_DeleteFileList,
+            this.Col_FileName_dt_DeleteFileList,
+            this.Col_DateDeleteFile_dt_DeleteFileList,
+            this.Col_Status_dt_DeleteFileList,
+            this.Col_FilePath_dt_DeleteFileList,
+            this.Col_Group_dt_DeleteFileList});
+            this.dt_DeleteFileList.Location = new System.Drawing.Point(20, 48);
+            this.dt_DeleteFileList.Name = "dt_DeleteFileList";
+            this.dt_DeleteFileList.RowHeadersVisible = false;
+            this.dt_DeleteFileList.RowTemplate.Height = 32;
+            this.dt_DeleteFileList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dt_DeleteFileList.Size = new System.Drawing.Size(908, 356);
+            this.dt_DeleteFileList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dt_DeleteFileList_CellContentClick);
+            this.dt_DeleteFileList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dt_DeleteFileList_CellFormatting);
+            this.dt_DeleteFileList.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dt_DeleteFileList_CellMouseDoubleClick);
+            this.dt_DeleteFileList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dt_DeleteFileList_DataError);
             // 
             // Col_IconImage_dt_FolderList
             // 
@@ -567,72 +567,72 @@ namespace WeDrop
             this.Col_Check_dt_DupList.ReadOnly = true;
             this.Col_Check_dt_DupList.Visible = false;
             // 
-            // Col_Check_dt_DelteFileList
+            // Col_Check_dt_DeleteFileList
             // 
-            this.Col_Check_dt_DelteFileList.HeaderText = "체크유무";
-            this.Col_Check_dt_DelteFileList.Name = "Col_Check_dt_DelteFileList";
-            this.Col_Check_dt_DelteFileList.ReadOnly = true;
-            this.Col_Check_dt_DelteFileList.Visible = false;
+            this.Col_Check_dt_DeleteFileList.HeaderText = "체크유무";
+            this.Col_Check_dt_DeleteFileList.Name = "Col_Check_dt_DeleteFileList";
+            this.Col_Check_dt_DeleteFileList.ReadOnly = true;
+            this.Col_Check_dt_DeleteFileList.Visible = false;
             // 
-            // Col_Select_dt_DelteFileList
+            // Col_Select_dt_DeleteFileList
             // 
-            this.Col_Select_dt_DelteFileList.HeaderText = "";
-            this.Col_Select_dt_DelteFileList.Name = "Col_Select_dt_DelteFileList";
-            this.Col_Select_dt_DelteFileList.ReadOnly = true;
-            this.Col_Select_dt_DelteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.Col_Select_dt_DelteFileList.Width = 30;
+            this.Col_Select_dt_DeleteFileList.HeaderText = "";
+            this.Col_Select_dt_DeleteFileList.Name = "Col_Select_dt_DeleteFileList";
+            this.Col_Select_dt_DeleteFileList.ReadOnly = true;
+            this.Col_Select_dt_DeleteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.Col_Select_dt_DeleteFileList.Width = 30;
             // 
-            // Col_CodeCRC_dt_DelteFileList
+            // Col_CodeCRC_dt_DeleteFileList
             // 
-            this.Col_CodeCRC_dt_DelteFileList.HeaderText = "코드";
-            this.Col_CodeCRC_dt_DelteFileList.Name = "Col_CodeCRC_dt_DelteFileList";
-            this.Col_CodeCRC_dt_DelteFileList.ReadOnly = true;
-            this.Col_CodeCRC_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_CodeCRC_dt_DelteFileList.Visible = false;
+            this.Col_CodeCRC_dt_DeleteFileList.HeaderText = "코드";
+            this.Col_CodeCRC_dt_DeleteFileList.Name = "Col_CodeCRC_dt_DeleteFileList";
+            this.Col_CodeCRC_dt_DeleteFileList.ReadOnly = true;
+            this.Col_CodeCRC_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_CodeCRC_dt_DeleteFileList.Visible = false;
             // 
-            // Col_FileName_dt_DelteFileList
+            // Col_FileName_dt_DeleteFileList
             // 
-            this.Col_FileName_dt_DelteFileList.HeaderText = "파일명";
-            this.Col_FileName_dt_DelteFileList.Name = "Col_FileName_dt_DelteFileList";
-            this.Col_FileName_dt_DelteFileList.ReadOnly = true;
-            this.Col_FileName_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_FileName_dt_DelteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.Col_FileName_dt_DelteFileList.Width = 180;
+            this.Col_FileName_dt_DeleteFileList.HeaderText = "파일명";
+            this.Col_FileName_dt_DeleteFileList.Name = "Col_FileName_dt_DeleteFileList";
+            this.Col_FileName_dt_DeleteFileList.ReadOnly = true;
+            this.Col_FileName_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_FileName_dt_DeleteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.Col_FileName_dt_DeleteFileList.Width = 180;
             // 
-            // Col_DateDeleteFile_dt_DelteFileList
+            // Col_DateDeleteFile_dt_DeleteFileList
             // 
-            this.Col_DateDeleteFile_dt_DelteFileList.HeaderText = "수정한 날짜";
-            this.Col_DateDeleteFile_dt_DelteFileList.Name = "Col_DateDeleteFile_dt_DelteFileList";
-            this.Col_DateDeleteFile_dt_DelteFileList.ReadOnly = true;
-            this.Col_DateDeleteFile_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_DateDeleteFile_dt_DelteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.Col_DateDeleteFile_dt_DelteFileList.Width = 140;
+            this.Col_DateDeleteFile_dt_DeleteFileList.HeaderText = "수정한 날짜";
+            this.Col_DateDeleteFile_dt_DeleteFileList.Name = "Col_DateDeleteFile_dt_DeleteFileList";
+            this.Col_DateDeleteFile_dt_DeleteFileList.ReadOnly = true;
+            this.Col_DateDeleteFile_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_DateDeleteFile_dt_DeleteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.Col_DateDeleteFile_dt_DeleteFileList.Width = 140;
             // 
-            // Col_Status_dt_DelteFileList
+            // Col_Status_dt_DeleteFileList
             // 
-            this.Col_Status_dt_DelteFileList.HeaderText = "상태";
-            this.Col_Status_dt_DelteFileList.Name = "Col_Status_dt_DelteFileList";
-            this.Col_Status_dt_DelteFileList.ReadOnly = true;
-            this.Col_Status_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Status_dt_DelteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.Col_Status_dt_DelteFileList.Width = 90;
+            this.Col_Status_dt_DeleteFileList.HeaderText = "상태";
+            this.Col_Status_dt_DeleteFileList.Name = "Col_Status_dt_DeleteFileList";
+            this.Col_Status_dt_DeleteFileList.ReadOnly = true;
+            this.Col_Status_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_Status_dt_DeleteFileList.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.Col_Status_dt_DeleteFileList.Width = 90;
             // 
-            // Col_FilePath_dt_DelteFileList
+            // Col_FilePath_dt_DeleteFileList
             // 
-            this.Col_FilePath_dt_DelteFileList.HeaderText = "전체경로";
-            this.Col_FilePath_dt_DelteFileList.Name = "Col_FilePath_dt_DelteFileList";
-            this.Col_FilePath_dt_DelteFileList.ReadOnly = true;
-            this.Col_FilePath_dt_DelteFileList.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.Col_FilePath_dt_DelteFileList.FillWeight = 90F;
-            this.Col_FilePath_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_FilePath_dt_DeleteFileList.HeaderText = "전체경로";
+            this.Col_FilePath_dt_DeleteFileList.Name = "Col_FilePath_dt_DeleteFileList";
+            this.Col_FilePath_dt_DeleteFileList.ReadOnly = true;
+            this.Col_FilePath_dt_DeleteFileList.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Col_FilePath_dt_DeleteFileList.FillWeight = 90F;
+            this.Col_FilePath_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // Col_Group_dt_DelteFileList
+            // Col_Group_dt_DeleteFileList
             // 
-            this.Col_Group_dt_DelteFileList.HeaderText = "색구분";
-            this.Col_Group_dt_DelteFileList.Name = "Col_Group_dt_DelteFileList";
-            this.Col_Group_dt_DelteFileList.ReadOnly = true;
-            this.Col_Group_dt_DelteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Group_dt_DelteFileList.Visible = false;
+            this.Col_Group_dt_DeleteFileList.HeaderText = "색구분";
+            this.Col_Group_dt_DeleteFileList.Name = "Col_Group_dt_DeleteFileList";
+            this.Col_Group_dt_DeleteFileList.ReadOnly = true;
+            this.Col_Group_dt_DeleteFileList.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Col_Group_dt_DeleteFileList.Visible = false;
             // 
             // btnRemoveFolder
             // 
@@ -886,7 +886,7 @@ namespace WeDrop
             this.Scroll += new System.Windows.Forms.ScrollEventHandler(this.FormNoMoreDups_Scroll);
             ((System.ComponentModel.ISupportInitialize)(this.dt_FolderList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dt_DupList)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dt_DelteFileList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_DeleteFileList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBanner)).EndInit();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
@@ -930,7 +930,7 @@ namespace WeDrop
         private System.Windows.Forms.VScrollBar vScrollBar1;
         private System.Windows.Forms.DataGridView dt_FolderList;
         private System.Windows.Forms.DataGridView dt_DupList;
-        private System.Windows.Forms.DataGridView dt_DelteFileList;
+        private System.Windows.Forms.DataGridView dt_DeleteFileList;
         private System.Windows.Forms.DataGridViewImageColumn Col_IconImage_dt_FolderList;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_FullPath_dt_FolderList;
         private System.Windows.Forms.DataGridViewImageColumn Col_Link_dt_FolderList;
@@ -948,14 +948,14 @@ namespace WeDrop
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_DateModFile_dt_DupList;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_FilePath_dt_DupList;
         private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Check_dt_DupList;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Check_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewImageColumn Col_Select_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_CodeCRC_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_FileName_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_DateDeleteFile_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_Status_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_FilePath_dt_DelteFileList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col_Group_dt_DelteFileList;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Check_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewImageColumn Col_Select_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_CodeCRC_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_FileName_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_DateDeleteFile_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_Status_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_FilePath_dt_DeleteFileList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_Group_dt_DeleteFileList;
         private System.Windows.Forms.Button btnRemoveFolder;
         private System.Windows.Forms.Button btnAddFolder;
         private System.Windows.Forms.Button btnDelFolder;

@@ -626,23 +626,23 @@ namespace WeDrop
 
         private void btnFileDelete_Click(object sender, EventArgs e)
         {
-            dt_DelteFileList.Rows.Clear();
+            dt_DeleteFileList.Rows.Clear();
             foreach (DataGridViewRow row in dt_DupList.Rows)
             {
                 if (!(bool)row.Cells[(int)ColumnIdx_listFile.Check].Value)
                     continue;
 
-                int idx = dt_DelteFileList.Rows.Add(true, Resources.Icon_check_on,
+                int idx = dt_DeleteFileList.Rows.Add(true, Resources.Icon_check_on,
                     row.Cells[(int)ColumnIdx_listFile.CodeCRC].Value,
                     row.Cells[(int)ColumnIdx_listFile.FileName].Value,
                     row.Cells[(int)ColumnIdx_listFile.DateModFile].Value,
                     "이동대기",
                     row.Cells[(int)ColumnIdx_listFile.FilePath].Value,
                     row.Cells[(int)ColumnIdx_listFile.Group].Value);
-                dt_DelteFileList.Rows[idx].Height = 32;
+                dt_DeleteFileList.Rows[idx].Height = 32;
             }
 
-            if (dt_DelteFileList.Rows.Count == 0)
+            if (dt_DeleteFileList.Rows.Count == 0)
             {
                 MessageBox.Show(this, "선택 된 파일이 없습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -1050,7 +1050,7 @@ namespace WeDrop
                 int nDel = 0;
                 // Checked rows are counted first so that an empty selection gets a notice instead
                 // of a confirmation prompt.
-                foreach (var dr in dt_DelteFileList.Rows)
+                foreach (var dr in dt_DeleteFileList.Rows)
                 {
                     if ((bool)((DataGridViewRow)dr).Cells[0].Value)
                         nDel++;
@@ -1067,7 +1067,7 @@ namespace WeDrop
                     return;
                 }
                 int nCount = 0;
-                foreach (DataGridViewRow dr in dt_DelteFileList.Rows)
+                foreach (DataGridViewRow dr in dt_DeleteFileList.Rows)
                 {
                     if ((bool)dr.Cells[0].Value)
                     {
@@ -1078,7 +1078,7 @@ namespace WeDrop
                         string chkFile = dr.Cells[6].Value.ToString();
                         // Moving the current cell to this row scrolls the grid along as files are
                         // processed.
-                        dt_DelteFileList.CurrentCell = dr.Cells[1];
+                        dt_DeleteFileList.CurrentCell = dr.Cells[1];
 
                         // Rows already marked moved are skipped, so pressing the button again does
                         // not resend them and does not count them twice.
@@ -1128,16 +1128,16 @@ namespace WeDrop
             try
             {
                 bool bCheck = false;
-                if (dt_DelteFileList.Rows.Count > 0)
+                if (dt_DeleteFileList.Rows.Count > 0)
                 {
                     // The first row decides the direction of the toggle. If it is checked, every
                     // row is unchecked; otherwise every row is checked, even when the other rows
                     // are mixed.
-                    bCheck = (bool)dt_DelteFileList.Rows[0].Cells[0].Value;
+                    bCheck = (bool)dt_DeleteFileList.Rows[0].Cells[0].Value;
                 }
                 bCheck = !bCheck;
                 //DataGridViewCheckBoxColumn 속성 있어야 사용 할 수 있다.
-                foreach (DataGridViewRow dr in dt_DelteFileList.Rows)
+                foreach (DataGridViewRow dr in dt_DeleteFileList.Rows)
                 {
                     // Column 0 holds the check state and column 1 shows the matching icon. Both
                     // are set together so they never disagree.
@@ -1161,7 +1161,7 @@ namespace WeDrop
             CheckAll();
         }
 
-        private void dt_DelteFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dt_DeleteFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
@@ -1170,36 +1170,36 @@ namespace WeDrop
             // with the icon.
             if (e.ColumnIndex == 1)
             {
-                bool bCheck = !(bool)dt_DelteFileList.Rows[e.RowIndex].Cells[0].Value;
+                bool bCheck = !(bool)dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value;
                 if (bCheck)
                 {
-                    dt_DelteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
-                    dt_DelteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check_on;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check_on;
                 }
                 else
                 {
-                    dt_DelteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
-                    dt_DelteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check;
                 }
             }
         }
 
-        private void dt_DelteFileList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private void dt_DeleteFileList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // 마지막 신규 행에서는 적용하지 않습니다.
-            if (dt_DelteFileList.Rows[e.RowIndex].IsNewRow) return;
+            if (dt_DeleteFileList.Rows[e.RowIndex].IsNewRow) return;
             // 값이 없는 셀은 건너뜁니다.
             if (e.Value == null) return;
 
             // Rows whose column 7 holds "1" get a light green background across all their cells.
-            if (dt_DelteFileList.Rows[e.RowIndex].Cells[7].Value?.ToString() == "1")
+            if (dt_DeleteFileList.Rows[e.RowIndex].Cells[7].Value?.ToString() == "1")
             {
                 e.CellStyle.BackColor = Color.FromArgb(0xDA, 0xF2, 0xD0); //DAF2D0=218,242,208
                 // A moved status is drawn white on green in bold in both branches, so it stands
                 // out even on a green row.
                 if (e.ColumnIndex == 5)
                 {
-                    if(dt_DelteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
+                    if(dt_DeleteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
                     {
                         e.CellStyle.ForeColor = Color.White;
                         e.CellStyle.BackColor = Color.Green;
@@ -1211,12 +1211,12 @@ namespace WeDrop
                 return;
             }
             // 기본값을 설정합니다.
-            e.CellStyle.ForeColor = dt_DelteFileList.DefaultCellStyle.ForeColor;
-            e.CellStyle.BackColor = dt_DelteFileList.DefaultCellStyle.BackColor;
-            e.CellStyle.Font = dt_DelteFileList.DefaultCellStyle.Font;
+            e.CellStyle.ForeColor = dt_DeleteFileList.DefaultCellStyle.ForeColor;
+            e.CellStyle.BackColor = dt_DeleteFileList.DefaultCellStyle.BackColor;
+            e.CellStyle.Font = dt_DeleteFileList.DefaultCellStyle.Font;
             if (e.ColumnIndex == 5)
             {
-                if (dt_DelteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
+                if (dt_DeleteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
                 {
                     e.CellStyle.ForeColor = Color.White;
                     e.CellStyle.BackColor = Color.Green;
@@ -1226,11 +1226,11 @@ namespace WeDrop
             e.FormattingApplied = true;
         }
 
-        private void dt_DelteFileList_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dt_DeleteFileList_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
 
-        private void dt_DelteFileList_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void dt_DeleteFileList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 

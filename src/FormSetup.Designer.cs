@@ -47,7 +47,7 @@ namespace WeDrop
             this.Col_Link_dt_ExceptFolder = new System.Windows.Forms.DataGridViewImageColumn();
             this.Col_Select_dt_ExceptFolder = new System.Windows.Forms.DataGridViewImageColumn();
             this.Col_Group_dt_ExceptFolder = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_Cehck_dt_ExceptFolder = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Col_Check_dt_ExceptFolder = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
@@ -224,7 +224,7 @@ namespace WeDrop
             this.Col_Link_dt_ExceptFolder,
             this.Col_Select_dt_ExceptFolder,
             this.Col_Group_dt_ExceptFolder,
-            this.Col_Cehck_dt_ExceptFolder});
+            this.Col_Check_dt_ExceptFolder});
             this.dt_ExceptFolder.Location = new System.Drawing.Point(22, 220);
             this.dt_ExceptFolder.Name = "dt_ExceptFolder";
             this.dt_ExceptFolder.RowHeadersVisible = false;
@@ -280,11 +280,11 @@ namespace WeDrop
             this.Col_Group_dt_ExceptFolder.Name = "Col_Group_dt_ExceptFolder";
             this.Col_Group_dt_ExceptFolder.Visible = false;
             // 
-            // Col_Cehck_dt_ExceptFolder
+            // Col_Check_dt_ExceptFolder
             // 
-            this.Col_Cehck_dt_ExceptFolder.HeaderText = "체크유무";
-            this.Col_Cehck_dt_ExceptFolder.Name = "Col_Cehck_dt_ExceptFolder";
-            this.Col_Cehck_dt_ExceptFolder.Visible = false;
+            this.Col_Check_dt_ExceptFolder.HeaderText = "체크유무";
+            this.Col_Check_dt_ExceptFolder.Name = "Col_Check_dt_ExceptFolder";
+            this.Col_Check_dt_ExceptFolder.Visible = false;
             // 
             // label4
             // 
@@ -470,7 +470,7 @@ namespace WeDrop
         private System.Windows.Forms.DataGridViewImageColumn Col_Link_dt_ExceptFolder;
         private System.Windows.Forms.DataGridViewImageColumn Col_Select_dt_ExceptFolder;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Group_dt_ExceptFolder;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Cehck_dt_ExceptFolder;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Check_dt_ExceptFolder;
 
         private enum ColumnIdx_listFolder
         {

@@ -105,14 +105,14 @@ namespace WeDrop.Tests
                 Ui.Call(form, "dt_DupList_CellContentClick", null, new DataGridViewCellEventArgs(3, Paths(form, "dt_DupList", 9).IndexOf(b)));
                 Ui.Find<Button>(form, "btnFileDelete").PerformClick();
                 Assert.Equal(2, Ui.Find<TabControl>(form, "tabControl").SelectedIndex);
-                Assert.Equal(new[] { b }, Paths(form, "dt_DelteFileList", 6));
+                Assert.Equal(new[] { b }, Paths(form, "dt_DeleteFileList", 6));
 
                 said = Ui.Answer(DialogResult.Yes, DialogResult.No);
                 Ui.Find<Button>(form, "btnFileDelete2").PerformClick();
                 Assert.Equal(2, said.Count);
                 Assert.False(File.Exists(b));
                 Assert.True(File.Exists(a));
-                Assert.Equal("이동완료", Ui.Find<DataGridView>(form, "dt_DelteFileList").Rows[0].Cells[5].Value);
+                Assert.Equal("이동완료", Ui.Find<DataGridView>(form, "dt_DeleteFileList").Rows[0].Cells[5].Value);
                 Ui.WaitFor(() => Server.Events.Contains("event app_step4 1"));
 
                 Click(form, "btnBack");
