@@ -1050,9 +1050,9 @@ namespace WeDrop
                 int nDel = 0;
                 // Checked rows are counted first so that an empty selection gets a notice instead
                 // of a confirmation prompt.
-                foreach (var dr in dt_DeleteFileList.Rows)
+                foreach (DataGridViewRow dr in dt_DeleteFileList.Rows)
                 {
-                    if ((bool)((DataGridViewRow)dr).Cells[0].Value)
+                    if ((bool)dr.Cells[(int)ColumnIdx_DeleteFileList.Check].Value)
                         nDel++;
                 }
                 if (nDel == 0)
@@ -1061,35 +1061,35 @@ namespace WeDrop
                     return;
                 }
 
-                string mmmm = string.Format($"{nDel} 개의 파일을 휴지통으로 이동 하시겠습니까?");
-                if (MessageBox.Show(this, mmmm, "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
+                string msg = $"{nDel} 개의 파일을 휴지통으로 이동 하시겠습니까?";
+                if (MessageBox.Show(this, msg, "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }
                 int nCount = 0;
                 foreach (DataGridViewRow dr in dt_DeleteFileList.Rows)
                 {
-                    if ((bool)dr.Cells[0].Value)
+                    if ((bool)dr.Cells[(int)ColumnIdx_DeleteFileList.Check].Value)
                     {
                         // Each file is sent in its own list so the result of every move can be
                         // written into that row's status column.
                         List<string> listfile = new List<string>();
 
-                        string chkFile = dr.Cells[6].Value.ToString();
+                        string chkFile = dr.Cells[(int)ColumnIdx_DeleteFileList.FilePath].Value.ToString();
                         // Moving the current cell to this row scrolls the grid along as files are
                         // processed.
-                        dt_DeleteFileList.CurrentCell = dr.Cells[1];
+                        dt_DeleteFileList.CurrentCell = dr.Cells[(int)ColumnIdx_DeleteFileList.Select];
 
                         // Rows already marked moved are skipped, so pressing the button again does
                         // not resend them and does not count them twice.
-                        if (!dr.Cells[5].Value.Equals("이동완료"))
+                        if (!dr.Cells[(int)ColumnIdx_DeleteFileList.Status].Value.Equals("이동완료"))
                         {
                             if (File.Exists(chkFile))
                             {
                                 listfile.Add(chkFile);
                                 if (EzMyTool.SendFilesToRecycleBin(listfile, true, true))
                                 {
-                                    dr.Cells[5].Value = "이동완료";
+                                    dr.Cells[(int)ColumnIdx_DeleteFileList.Status].Value = "이동완료";
                                     nCount++;
 
                                     // This flag makes the back button refresh the search so the
@@ -1097,10 +1097,10 @@ namespace WeDrop
                                     notify_delete = true;
                                 }
                                 else
-                                    dr.Cells[5].Value = "이동실패";
+                                    dr.Cells[(int)ColumnIdx_DeleteFileList.Status].Value = "이동실패";
                             }
                             else
-                                dr.Cells[5].Value = "파일없음";
+                                dr.Cells[(int)ColumnIdx_DeleteFileList.Status].Value = "파일없음";
                         }
                     }
                 }
@@ -1113,8 +1113,8 @@ namespace WeDrop
 
                 // nCount includes only files moved in this run, so it can be lower than nDel when
                 // files were missing, failed or already moved.
-                mmmm = string.Format($"{nCount} 개의 파일을 휴지통으로 이동하였습니다.\r\n\r\n휴지통 폴더를 확인 하시겠습니까?");
-                if (MessageBox.Show(this, mmmm, "알림", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
+                msg = $"{nCount} 개의 파일을 휴지통으로 이동하였습니다.\r\n\r\n휴지통 폴더를 확인 하시겠습니까?";
+                if (MessageBox.Show(this, msg, "알림", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     System.Diagnostics.Process.Start("explorer.exe", "shell:RecycleBinFolder");
                 }
@@ -1133,22 +1133,22 @@ namespace WeDrop
                     // The first row decides the direction of the toggle. If it is checked, every
                     // row is unchecked; otherwise every row is checked, even when the other rows
                     // are mixed.
-                    bCheck = (bool)dt_DeleteFileList.Rows[0].Cells[0].Value;
+                    bCheck = (bool)dt_DeleteFileList.Rows[0].Cells[(int)ColumnIdx_DeleteFileList.Check].Value;
                 }
                 bCheck = !bCheck;
                 //DataGridViewCheckBoxColumn 속성 있어야 사용 할 수 있다.
                 foreach (DataGridViewRow dr in dt_DeleteFileList.Rows)
                 {
-                    // Column 0 holds the check state and column 1 shows the matching icon. Both
-                    // are set together so they never disagree.
-                    dr.Cells[0].Value = bCheck;
+                    // The Check column holds the state and the Select column shows the matching
+                    // icon. Both are set together so they never disagree.
+                    dr.Cells[(int)ColumnIdx_DeleteFileList.Check].Value = bCheck;
                     if (bCheck)
                     {
-                        dr.Cells[1].Value = Resources.Icon_check_on;
+                        dr.Cells[(int)ColumnIdx_DeleteFileList.Select].Value = Resources.Icon_check_on;
                     }
                     else
                     {
-                        dr.Cells[1].Value = Resources.Icon_check;
+                        dr.Cells[(int)ColumnIdx_DeleteFileList.Select].Value = Resources.Icon_check;
                     }
                 }
             }
@@ -1166,19 +1166,19 @@ namespace WeDrop
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
 
-            // Only clicks on the icon column toggle the row, and the hidden flag in column 0 flips
-            // with the icon.
-            if (e.ColumnIndex == 1)
+            // Only clicks on the icon column toggle the row, and the hidden flag in the Check
+            // column flips with the icon.
+            if (e.ColumnIndex == (int)ColumnIdx_DeleteFileList.Select)
             {
-                bool bCheck = !(bool)dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value;
+                bool bCheck = !(bool)dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Check].Value;
                 if (bCheck)
                 {
-                    dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Check].Value = bCheck;
                     dt_DeleteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check_on;
                 }
                 else
                 {
-                    dt_DeleteFileList.Rows[e.RowIndex].Cells[0].Value = bCheck;
+                    dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Check].Value = bCheck;
                     dt_DeleteFileList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.Icon_check;
                 }
             }
@@ -1191,15 +1191,15 @@ namespace WeDrop
             // 값이 없는 셀은 건너뜁니다.
             if (e.Value == null) return;
 
-            // Rows whose column 7 holds "1" get a light green background across all their cells.
-            if (dt_DeleteFileList.Rows[e.RowIndex].Cells[7].Value?.ToString() == "1")
+            // Rows whose Group column holds "1" get a light green background across all their cells.
+            if (dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Group].Value?.ToString() == "1")
             {
                 e.CellStyle.BackColor = Color.FromArgb(0xDA, 0xF2, 0xD0); //DAF2D0=218,242,208
                 // A moved status is drawn white on green in bold in both branches, so it stands
                 // out even on a green row.
-                if (e.ColumnIndex == 5)
+                if (e.ColumnIndex == (int)ColumnIdx_DeleteFileList.Status)
                 {
-                    if(dt_DeleteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
+                    if(dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Status].Value?.ToString() == "이동완료")
                     {
                         e.CellStyle.ForeColor = Color.White;
                         e.CellStyle.BackColor = Color.Green;
@@ -1214,9 +1214,9 @@ namespace WeDrop
             e.CellStyle.ForeColor = dt_DeleteFileList.DefaultCellStyle.ForeColor;
             e.CellStyle.BackColor = dt_DeleteFileList.DefaultCellStyle.BackColor;
             e.CellStyle.Font = dt_DeleteFileList.DefaultCellStyle.Font;
-            if (e.ColumnIndex == 5)
+            if (e.ColumnIndex == (int)ColumnIdx_DeleteFileList.Status)
             {
-                if (dt_DeleteFileList.Rows[e.RowIndex].Cells[5].Value?.ToString() == "이동완료")
+                if (dt_DeleteFileList.Rows[e.RowIndex].Cells[(int)ColumnIdx_DeleteFileList.Status].Value?.ToString() == "이동완료")
                 {
                     e.CellStyle.ForeColor = Color.White;
                     e.CellStyle.BackColor = Color.Green;
