@@ -833,12 +833,12 @@ namespace WeDrop
 
         private void dt_FolderList_SelectionChanged(object sender, EventArgs e)
         {
-            EnsureSelectedRowVisibleSmooth(ref dt_FolderList, ref vScrollBar1);
+            EnsureSelectedRowVisibleSmooth(dt_FolderList, vScrollBar1);
         }
 
         #region [ 폴더 리스트_스크롤 내용 부드럽게 맞춤 ]
 
-        private void EnsureSelectedRowVisibleSmooth(ref DataGridView dt_gv, ref VScrollBar s_var)
+        private void EnsureSelectedRowVisibleSmooth(DataGridView dt_gv, VScrollBar scrollBar)
         {
             if (dt_gv.CurrentRow == null) return;
 
@@ -864,13 +864,13 @@ namespace WeDrop
                     // selection handler. The scrollbar is then left where it was.
                     dt_gv.FirstDisplayedScrollingRowIndex = adjustStartRow;
 
-                    if (s_var.Enabled)
+                    if (scrollBar.Enabled)
                     {
                         // Maximum - LargeChange + 1 is the highest value a user can scroll the bar
                         // to. For example, Maximum 100 and LargeChange 10 give 91. Clamping to it
                         // keeps the separate scrollbar in step with the grid.
-                        int newValue = s_var.Maximum - s_var.LargeChange + 1;
-                        s_var.Value = Math.Min(adjustStartRow, newValue);
+                        int max = scrollBar.Maximum - scrollBar.LargeChange + 1;
+                        scrollBar.Value = Math.Min(adjustStartRow, max);
                     }
                 }
                 catch { }
@@ -879,10 +879,10 @@ namespace WeDrop
             {
                 // The row is already visible, so the grid does not move, but the scrollbar is
                 // still resynced to the grid's current top row.
-                if (s_var.Enabled)
+                if (scrollBar.Enabled)
                 {
-                    int newValue = s_var.Maximum - s_var.LargeChange + 1;
-                    s_var.Value = Math.Min(dt_gv.FirstDisplayedScrollingRowIndex, newValue);
+                    int max = scrollBar.Maximum - scrollBar.LargeChange + 1;
+                    scrollBar.Value = Math.Min(dt_gv.FirstDisplayedScrollingRowIndex, max);
                 }
             }
         }

@@ -558,10 +558,10 @@ namespace WeDrop
 
         private void dt_ExceptFolder_SelectionChanged(object sender, EventArgs e)
         {
-            EnsureSelectedRowVisibleSmooth(ref dt_ExceptFolder, ref vScrollBar1);
+            EnsureSelectedRowVisibleSmooth(dt_ExceptFolder, vScrollBar1);
         }
 
-        private void EnsureSelectedRowVisibleSmooth(ref DataGridView dt_gv, ref VScrollBar s_var)
+        private void EnsureSelectedRowVisibleSmooth(DataGridView dt_gv, VScrollBar scrollBar)
         {
             if (dt_gv.CurrentRow == null)
                 return;
@@ -579,13 +579,13 @@ namespace WeDrop
                 try
                 {
                     dt_gv.FirstDisplayedScrollingRowIndex = adjust;
-                    if (s_var.Enabled)
+                    if (scrollBar.Enabled)
                     {
                         // The largest Value a user can reach is Maximum - LargeChange + 1, which
                         // equals rowCount - visibleCount. For example, 10 rows with 4 visible give
                         // Maximum 9 and LargeChange 4, so the limit is 6.
-                        int max = s_var.Maximum - s_var.LargeChange + 1;
-                        s_var.Value = Math.Min(adjust, max);
+                        int max = scrollBar.Maximum - scrollBar.LargeChange + 1;
+                        scrollBar.Value = Math.Min(adjust, max);
                     }
                 }
                 catch { }
@@ -594,10 +594,10 @@ namespace WeDrop
             {
                 // The current row is already visible, so only the scrollbar is brought back in
                 // line with the grid's first row.
-                if (s_var.Enabled)
+                if (scrollBar.Enabled)
                 {
-                    int max = s_var.Maximum - s_var.LargeChange + 1;
-                    s_var.Value = Math.Min(dt_gv.FirstDisplayedScrollingRowIndex, max);
+                    int max = scrollBar.Maximum - scrollBar.LargeChange + 1;
+                    scrollBar.Value = Math.Min(dt_gv.FirstDisplayedScrollingRowIndex, max);
                 }
             }
         }
