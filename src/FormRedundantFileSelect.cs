@@ -73,9 +73,8 @@ namespace WeDrop
         /// <summary> 폴더리스트에 폴더 추가 </summary>
         private void AddFolder(string path)
         {
-            int addRowPos = 0;
-            addRowPos = dt_FolderList.Rows.Add(Properties.Resources.Icon_folder);
-            dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FolderName].Value = string.Format("{0}", Path.GetFileName(path));
+            int addRowPos = dt_FolderList.Rows.Add(Properties.Resources.Icon_folder);
+            dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FolderName].Value = Path.GetFileName(path);
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.FullPath].Value = path;
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.Select].Value = Properties.Resources.Icon_check;
             dt_FolderList.Rows[addRowPos].Cells[(int)ColumnIdx_FolderList.Check].Value = false;
@@ -137,8 +136,7 @@ namespace WeDrop
             // This joins the name and extension back together. For example, "a.tar.gz" becomes
             // "a.tar" + ".gz".
             string s = string.Format("{0}{1}", Path.GetFileNameWithoutExtension(path), Path.GetExtension(path));
-            int addRowPos = 0;
-            addRowPos = dt_FileList.Rows.Add();
+            int addRowPos = dt_FileList.Rows.Add();
             // Every icon is stretched to 32x32 to match the row height, so a 640x480 image loses
             // its aspect ratio.
             dt_FileList.Rows[addRowPos].Cells[(int)ColumnIdx_FileList.IconImage].Value = ResizeImage(fileIcon, 32, 32);
@@ -214,18 +212,17 @@ namespace WeDrop
         {
             try
             {
-                string PathAppData = EzMyTool.GetPathUserData("");
+                string userDataFolder = EzMyTool.GetPathUserData("");
                 // Settings live in "<ProductName>.ini", with the class name as the section and
                 // "location" as the key.
-                string pathFnExtMgr = string.Format(@"{0}\{1}.ini", PathAppData, System.Windows.Forms.Application.ProductName);
-                string extJson = CIniTools.GetString(this.GetType().Name, "location", "", pathFnExtMgr);
+                string iniFile = string.Format(@"{0}\{1}.ini", userDataFolder, System.Windows.Forms.Application.ProductName);
+                string locationJson = CIniTools.GetString(this.GetType().Name, "location", "", iniFile);
 
                 // An empty value means no position was saved, and the designer's CenterParent
                 // placement is kept. Read or parse failures are swallowed with the same result.
-                if (!extJson.Equals(""))
+                if (!locationJson.Equals(""))
                 {
-                    CRECT rc = new CRECT();
-                    rc = JsonConvert.DeserializeObject<CRECT>(extJson);
+                    CRECT rc = JsonConvert.DeserializeObject<CRECT>(locationJson);
                     CWinTools.Resizing_Window((int)this.Handle, ref rc);
                 }
             }
@@ -238,8 +235,8 @@ namespace WeDrop
         {
             CRECT rc = new CRECT();
 
-            string PathAppData = EzMyTool.GetPathUserData("");
-            string pathFnExtMgr = string.Format(@"{0}\{1}.ini", PathAppData, System.Windows.Forms.Application.ProductName);
+            string userDataFolder = EzMyTool.GetPathUserData("");
+            string iniFile = string.Format(@"{0}\{1}.ini", userDataFolder, System.Windows.Forms.Application.ProductName);
 
             // The window is restored before its rectangle is read, so the saved position does not
             // come from a minimized window.
@@ -251,7 +248,7 @@ namespace WeDrop
             if (CWinTools._GetWindowRect((int)this.Handle, ref rc) == true)
             {
                 string s = JsonConvert.SerializeObject(rc);
-                CIniTools.SetString(this.GetType().Name, "location", s, pathFnExtMgr);
+                CIniTools.SetString(this.GetType().Name, "location", s, iniFile);
             }
         }
 

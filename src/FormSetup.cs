@@ -370,10 +370,9 @@ namespace WeDrop
         // 추가하는 함수
         private void AddFolder(string path)
         {
-            int idx = 0;
             // The values follow the ColumnIdx_listFolder order. Check must be a bool because
             // DelFolder, the Space key and the click handler all cast it with (bool).
-            idx = dt_ExceptFolder.Rows.Add(WeDrop.Properties.Resources.Icon_folder, path, WeDrop.Properties.Resources.Icon_openFolder, WeDrop.Properties.Resources.Icon_check, "0", false);
+            int idx = dt_ExceptFolder.Rows.Add(WeDrop.Properties.Resources.Icon_folder, path, WeDrop.Properties.Resources.Icon_openFolder, WeDrop.Properties.Resources.Icon_check, "0", false);
             dt_ExceptFolder.Rows[idx].Height = 40;
             // RowsAdded counted the row at the template height, so count it again at 40.
             UpdateScrollBar();
@@ -460,11 +459,10 @@ namespace WeDrop
                     }
 
                     string path = dt_ExceptFolder.Rows[i].Cells[(int)ColumnIdx_listFolder.FilePath].Value.ToString();
-                    int index = dt_ExceptFolder.Rows[i].Index;
                     // Only the first matching path is removed from the list, which matches AddRows
                     // and btnAddFolder_Click never adding duplicates.
                     nonscanFolder.Remove(path);
-                    this.dt_ExceptFolder.Rows.RemoveAt(index);
+                    this.dt_ExceptFolder.Rows.RemoveAt(i);
                 }
             }
             if (bChanged)
